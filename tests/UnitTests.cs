@@ -28,7 +28,7 @@ namespace Lorlatro.DataUnit.Tests
 #pragma warning disable CS0618
             Assert.Equal(0.06m, UnitExt.Convert(Unit.Parse("L/s"), Unit.Parse("m³/min"), 1m));
 #pragma warning restore CS0618
-            Assert.Equal(3.7m, Unit.Convert(cm, Unit.Parse("厘米"), 3.7m));
+            Assert.Equal(1m, Unit.Convert(Unit.Parse("m3/min"), Unit.Parse("立方米/分"), 1m));
         }
 
         [Fact]
