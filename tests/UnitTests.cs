@@ -22,8 +22,7 @@ namespace Lorlatro.DataUnit.Tests
         [Fact]
         public void Convert_PassesThroughTheGroupsStandardUnit()
         {
-            Unit km = Unit.Parse("km"), cm = Unit.Parse("cm");
-            Assert.Equal(200000m, Unit.Convert(km, cm, 2m));
+            Assert.Equal(200000m, Unit.Convert(Unit.Parse("km"), Unit.Parse("cm"), 2m));
             Assert.Equal(10m, Unit.Parse("kN").ConvertTo(Unit.Parse("t"), 98m));
 #pragma warning disable CS0618
             Assert.Equal(0.06m, UnitExt.Convert(Unit.Parse("L/s"), Unit.Parse("m³/min"), 1m));
