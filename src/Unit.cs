@@ -29,12 +29,15 @@ namespace Lorlatro.DataUnit
         internal static Unit GetInstance<T>() where T : Unit, new()
         {
             var t = typeof(T);
-            if (!_UNITS.ContainsKey(t))
+            lock (_UNITS)
             {
-                _UNITS[t] = new T();
-            }
+                if (!_UNITS.ContainsKey(t))
+                {
+                    _UNITS[t] = new T();
+                }
 
-            return _UNITS[t];
+                return _UNITS[t];
+            }
         }
 
         /// <summary>
