@@ -44,7 +44,7 @@ namespace Lorlatro.DataUnit.Tests
             Assert.Equal("千米", descriptions["km"]);
             foreach (var sign in descriptions.Keys)
             {
-                Unit.Parse(sign);
+                Assert.Equal(sign, Unit.Parse(sign).Sign);
             }
         }
 
